@@ -1,0 +1,14 @@
+namespace AxVisualsLib
+{
+	/// <summary>
+	/// Carries the zone index from the native ActiveZoneChanged event.
+	/// </summary>
+	public class _IIvcEvents_ActiveZoneChangedEvent
+	{
+		public int zoneIndex;
+		public _IIvcEvents_ActiveZoneChangedEvent(int zoneIndex)
+		{
+			this.zoneIndex = zoneIndex;
+		}
+	}
+}

@@ -1,0 +1,16 @@
+namespace AxVisualsLib
+{
+	/// <summary>
+	/// Carries zoneIndex and change exactly as the native AfterZonesChanged event sends them.
+	/// </summary>
+	public class _IIvcEvents_AfterZonesChangedEvent
+	{
+		public int zoneIndex;
+		public int change;
+		public _IIvcEvents_AfterZonesChangedEvent(int zoneIndex, int change)
+		{
+			this.zoneIndex = zoneIndex;
+			this.change = change;
+		}
+	}
+}
