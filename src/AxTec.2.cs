@@ -19,6 +19,7 @@ namespace AxVisualsLib
 
         }
     }
+    public delegate void _ITecEvents_CharacterPropertiesEventHandler(object sender, _ITecEvents_CharacterPropertiesEvent e);
 
 
     /// <summary>

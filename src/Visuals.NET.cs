@@ -90,6 +90,52 @@ namespace AxVisualsLib
     }
     
     /// <summary>
+    ///  AxWfcEventMulticaster. Consolidates and multicasts the callbacks of the control's ICmnVisualUIHelperCallback interface.
+    /// </summary>
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    public class AxWfcEventMulticaster : VisualsLib.ICmnVisualUIHelperCallback
+    {
+        private AxWfc parent;
+        
+        public AxWfcEventMulticaster(AxWfc parent)
+        {
+            this.parent = parent;
+        }
+        
+        public virtual void SetMessageString(string messageString)
+        {
+            ICmnVisualUIHelperCallback_SetMessageStringEvent e = new ICmnVisualUIHelperCallback_SetMessageStringEvent(messageString);
+            this.parent.RaiseOnSetMessageString(this.parent, e);
+        }
+        
+        public virtual void SetHelp(int iD)
+        {
+            ICmnVisualUIHelperCallback_SetHelpEvent e = new ICmnVisualUIHelperCallback_SetHelpEvent(iD);
+            this.parent.RaiseOnSetHelp(this.parent, e);
+        }
+        
+        public virtual void SetToolTip(int iD, string toolTip)
+        {
+            ICmnVisualUIHelperCallback_SetToolTipEvent e = new ICmnVisualUIHelperCallback_SetToolTipEvent(iD, toolTip);
+            this.parent.RaiseOnSetToolTip(this.parent, e);
+        }
+        
+        public virtual void EnterModal(ref bool cancel)
+        {
+            ICmnVisualUIHelperCallback_EnterModalEvent e = new ICmnVisualUIHelperCallback_EnterModalEvent(cancel);
+            this.parent.RaiseOnEnterModal(this.parent, e);
+            // Copied back after the handlers ran, so a handler's cancel reaches the control.
+            cancel = e.cancel;
+        }
+        
+        public virtual void LeaveModal()
+        {
+            System.EventArgs e = new System.EventArgs();
+            this.parent.RaiseOnLeaveModal(this.parent, e);
+        }
+    }
+    
+    /// <summary>
     /// AxWfc
     /// </summary>
     [AxHost.ClsidAttribute("{3a950f88-ceb8-4bd7-9650-373f21065e37}")]
@@ -1018,6 +1064,7 @@ namespace AxVisualsLib
             this.messageString = messageString;
         }
     }
+    public delegate void ICmnVisualUIHelperCallback_SetMessageStringEventHandler(object sender, ICmnVisualUIHelperCallback_SetMessageStringEvent e);
     /// <summary>
     /// ICmnVisualUIHelperCallback.SetHelp Event
     /// </summary>
@@ -1033,6 +1080,7 @@ namespace AxVisualsLib
             this.iD = iD;
         }
     }
+    public delegate void ICmnVisualUIHelperCallback_SetHelpEventHandler(object sender, ICmnVisualUIHelperCallback_SetHelpEvent e);
     /// <summary>
     /// ICmnVisualUIHelperCallback.SetToolTip Event
     /// </summary>
@@ -1052,6 +1100,7 @@ namespace AxVisualsLib
             this.toolTip = toolTip;
         }
     }
+    public delegate void ICmnVisualUIHelperCallback_SetToolTipEventHandler(object sender, ICmnVisualUIHelperCallback_SetToolTipEvent e);
     /// <summary>
     /// ICmnVisualUIHelperCallback.EnterModal Event
     /// </summary>
@@ -1068,4 +1117,5 @@ namespace AxVisualsLib
             this.cancel = cancel;
         }
     }
+    public delegate void ICmnVisualUIHelperCallback_EnterModalEventHandler(object sender, ICmnVisualUIHelperCallback_EnterModalEvent e);
 }

@@ -774,6 +774,7 @@ namespace AxVisualsLib
 			this.lStationID = lStationID;
 		}
 	}
+	public delegate void _IWfvcEvents_OnStationClickedEventHandler(object sender, _IWfvcEvents_OnStationClickedEvent e);
 	
 	/// <summary>
 	/// Same layout as the station click arguments, with lObjectID in place of lStationID.
@@ -794,6 +795,7 @@ namespace AxVisualsLib
 			this.lObjectID = lObjectID;
 		}
 	}
+	public delegate void _IWfvcEvents_OnObjectClickedEventHandler(object sender, _IWfvcEvents_OnObjectClickedEvent e);
 	
 	/// <summary>
 	/// The constructor leaves bEnableDefaultProcessing unset, so it starts false.
@@ -811,6 +813,7 @@ namespace AxVisualsLib
 			this.lItemID = lItemID;
 		}
 	}
+	public delegate void _IWfvcEvents_OnKeyPressedEventHandler(object sender, _IWfvcEvents_OnKeyPressedEvent e);
 	
 	/// <summary>
 	/// Holds the mode the viewer switched to, for OnViewerModeChanged handlers.
@@ -823,4 +826,5 @@ namespace AxVisualsLib
 			this.eNewViewerMode = eNewViewerMode;
 		}
 	}
+	public delegate void _IWfvcEvents_OnViewerModeChangedEventHandler(object sender, _IWfvcEvents_OnViewerModeChangedEvent e);
 }

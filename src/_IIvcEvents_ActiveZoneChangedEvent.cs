@@ -11,4 +11,5 @@ namespace AxVisualsLib
 			this.zoneIndex = zoneIndex;
 		}
 	}
+	public delegate void _IIvcEvents_ActiveZoneChangedEventHandler(object sender, _IIvcEvents_ActiveZoneChangedEvent e);
 }

@@ -19,4 +19,5 @@ namespace AxVisualsLib
 			this.dC = dC;
 		}
 	}
+	public delegate void _IIvcEvents_AfterZoneCustomDrawingEventHandler(object sender, _IIvcEvents_AfterZoneCustomDrawingEvent e);
 }

@@ -13,4 +13,5 @@ namespace AxVisualsLib
 			this.change = change;
 		}
 	}
+	public delegate void _IIvcEvents_AfterZonesChangedEventHandler(object sender, _IIvcEvents_AfterZonesChangedEvent e);
 }

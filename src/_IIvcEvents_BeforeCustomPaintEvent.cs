@@ -25,4 +25,5 @@ namespace AxVisualsLib
 			this.cancelDefaultDrawing = cancelDefaultDrawing;
 		}
 	}
+	public delegate void _IIvcEvents_BeforeCustomPaintEventHandler(object sender, _IIvcEvents_BeforeCustomPaintEvent e);
 }

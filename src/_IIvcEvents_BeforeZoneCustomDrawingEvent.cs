@@ -24,4 +24,5 @@ namespace AxVisualsLib
 			this.cancelDefaultDrawing = cancelDefaultDrawing;
 		}
 	}
+	public delegate void _IIvcEvents_BeforeZoneCustomDrawingEventHandler(object sender, _IIvcEvents_BeforeZoneCustomDrawingEvent e);
 }

@@ -15,4 +15,5 @@ namespace AxVisualsLib
 			this.posY = posY;
 		}
 	}
+	public delegate void _IIvcEvents_MouseButtonUpEventHandler(object sender, _IIvcEvents_MouseButtonUpEvent e);
 }

@@ -13,4 +13,5 @@ namespace AxVisualsLib
 			this.posY = posY;
 		}
 	}
+	public delegate void _IIvcEvents_MouseMovedToEventHandler(object sender, _IIvcEvents_MouseMovedToEvent e);
 }
