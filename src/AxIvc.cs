@@ -613,8 +613,7 @@ namespace AxVisualsLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetToolbarButtons", AxHost.ActiveXInvokeKind.MethodInvoke);
-            Array RetVal = (Array) this.ocx.GetToolbarButtons(group);
-            return RetVal;
+            return (Array) ocx.GetToolbarButtons(group);
         }
         /// <summary>
         /// The array is handed to the control as it is. What element types it accepts for the group
@@ -635,8 +634,7 @@ namespace AxVisualsLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetMenuItems", AxHost.ActiveXInvokeKind.MethodInvoke);
-            Array RetVal = (Array) this.ocx.GetMenuItems(group);
-            return RetVal;
+            return (Array) ocx.GetMenuItems(group);
         }
         public virtual void SetMenuItems(VisualsLib.IVCTOOLBARBUTTON group, Array item)
         {

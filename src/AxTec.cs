@@ -1827,8 +1827,7 @@ namespace AxVisualsLib
         {
             throw new AxHost.InvalidActiveXStateException("FindText", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        bool returnValue = ocx.FindText(findWhat, options);
-        return returnValue;
+        return ocx.FindText(findWhat, options);
     }
     
     /// <summary>
@@ -1841,8 +1840,7 @@ namespace AxVisualsLib
         {
             throw new AxHost.InvalidActiveXStateException("ReplaceText", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        bool returnValue = ocx.ReplaceText(findWhat, replaceWith, options);
-        return returnValue;
+        return ocx.ReplaceText(findWhat, replaceWith, options);
     }
     
     /// <summary>
@@ -1854,8 +1852,7 @@ namespace AxVisualsLib
         {
             throw new AxHost.InvalidActiveXStateException("ReplaceAllText", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        bool returnValue = ocx.ReplaceAllText(findWhat, replaceWith, options, out replaced);
-        return returnValue;
+        return ocx.ReplaceAllText(findWhat, replaceWith, options, out replaced);
     }
     
     public virtual void ShowFindDialog()
@@ -1877,8 +1874,7 @@ namespace AxVisualsLib
         {
             throw new AxHost.InvalidActiveXStateException("ShowFindDialogEx", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        TECFINDREPLACEBUTTONS returnValue = ocx.ShowFindDialogEx(ref findWhat, ref options);
-        return returnValue;
+        return ocx.ShowFindDialogEx(ref findWhat, ref options);
     }
     
     public virtual void ShowReplaceDialog()
@@ -1900,8 +1896,7 @@ namespace AxVisualsLib
         {
             throw new AxHost.InvalidActiveXStateException("ShowReplaceDialogEx", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        TECFINDREPLACEBUTTONS returnValue = ocx.ShowReplaceDialogEx(ref findWhat, ref replaceWith, ref options);
-        return returnValue;
+        return ocx.ShowReplaceDialogEx(ref findWhat, ref replaceWith, ref options);
     }
     
     public virtual void StartTraining()
@@ -1931,8 +1926,7 @@ namespace AxVisualsLib
         {
             throw new AxHost.InvalidActiveXStateException("IsTrainingDataModified", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        bool returnValue = ocx.IsTrainingDataModified();
-        return returnValue;
+        return ocx.IsTrainingDataModified();
     }
     
     /// <summary>
@@ -1978,8 +1972,7 @@ namespace AxVisualsLib
         {
             throw new AxHost.InvalidActiveXStateException("ProofFindNext", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        int returnValue = ocx.ProofFindNext(out word, out charIndices);
-        return returnValue;
+        return ocx.ProofFindNext(out word, out charIndices);
     }
     
     /// <summary>
@@ -2003,8 +1996,7 @@ namespace AxVisualsLib
         {
             throw new AxHost.InvalidActiveXStateException("ProofGetSuggestions", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        object returnValue = ocx.ProofGetSuggestions();
-        return returnValue;
+        return ocx.ProofGetSuggestions();
     }
     
     public virtual string ProofGetChangeTo()
@@ -2013,8 +2005,7 @@ namespace AxVisualsLib
         {
             throw new AxHost.InvalidActiveXStateException("ProofGetChangeTo", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        string returnValue = ocx.ProofGetChangeTo();
-        return returnValue;
+        return ocx.ProofGetChangeTo();
     }
     
     public virtual void ProofSetChangeTo(string word)
@@ -2035,8 +2026,7 @@ namespace AxVisualsLib
         {
             throw new AxHost.InvalidActiveXStateException("ProofChange", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        bool returnValue = ocx.ProofChange(changeTo, changeAll);
-        return returnValue;
+        return ocx.ProofChange(changeTo, changeAll);
     }
     
     public virtual void StartProofing(bool useProofingDlg)
@@ -2075,8 +2065,7 @@ namespace AxVisualsLib
         {
             throw new AxHost.InvalidActiveXStateException("GetCustomToolbarButtons", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        System.Array returnValue = ocx.GetCustomToolbarButtons(group);
-        return returnValue;
+        return ocx.GetCustomToolbarButtons(group);
     }
     
     /// <summary>
@@ -2100,8 +2089,7 @@ namespace AxVisualsLib
         {
             throw new AxHost.InvalidActiveXStateException("GetCustomMenuItems", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        System.Array returnValue = ocx.GetCustomMenuItems(group);
-        return returnValue;
+        return ocx.GetCustomMenuItems(group);
     }
     
     /// <summary>

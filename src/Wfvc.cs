@@ -125,8 +125,7 @@ namespace AxVisualsLib
 				if ((ocx == null)) {
 					throw new AxHost.InvalidActiveXStateException("ViewerMode", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				VisualsLib.EViewerMode pRes = ocx.ViewerMode;
-				return pRes;
+				return ocx.ViewerMode;
 			}
 			set
 			{
@@ -146,8 +145,7 @@ namespace AxVisualsLib
 				if ((ocx == null)) {
 					throw new AxHost.InvalidActiveXStateException("ProcessObjectEvents", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				bool pRes = ocx.ProcessObjectEvents;
-				return pRes;
+				return ocx.ProcessObjectEvents;
 			}
 			set
 			{
@@ -168,8 +166,7 @@ namespace AxVisualsLib
 				if ((ocx == null)) {
 					throw new AxHost.InvalidActiveXStateException("BorderVisible", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				bool pRes = ocx.BorderVisible;
-				return pRes;
+				return ocx.BorderVisible;
 			}
 			set
 			{
@@ -196,8 +193,7 @@ namespace AxVisualsLib
 				if ((ocx == null)) {
 					throw new AxHost.InvalidActiveXStateException("TabStop", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				bool pRes = ocx.TabStop;
-				return pRes;
+				return ocx.TabStop;
 			}
 			set
 			{
@@ -515,8 +511,7 @@ namespace AxVisualsLib
 				if ((ocx == null)) {
 					throw new AxHost.InvalidActiveXStateException("StationWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				int pRes = ocx.StationWidth;
-				return pRes;
+				return ocx.StationWidth;
 			}
 		}
 		
@@ -530,8 +525,7 @@ namespace AxVisualsLib
 				if ((ocx == null)) {
 					throw new AxHost.InvalidActiveXStateException("StationHeight", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				int pRes = ocx.StationHeight;
-				return pRes;
+				return ocx.StationHeight;
 			}
 		}
 		
@@ -545,8 +539,7 @@ namespace AxVisualsLib
 				if ((ocx == null)) {
 					throw new AxHost.InvalidActiveXStateException("WorkflowWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				int pRes = ocx.WorkflowWidth;
-				return pRes;
+				return ocx.WorkflowWidth;
 			}
 		}
 		
@@ -560,8 +553,7 @@ namespace AxVisualsLib
 				if ((ocx == null)) {
 					throw new AxHost.InvalidActiveXStateException("WorkflowHeight", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				int pRes = ocx.WorkflowHeight;
-				return pRes;
+				return ocx.WorkflowHeight;
 			}
 		}
 		
@@ -575,8 +567,7 @@ namespace AxVisualsLib
 				if ((ocx == null)) {
 					throw new AxHost.InvalidActiveXStateException("StationCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				int pRes = ocx.StationCount;
-				return pRes;
+				return ocx.StationCount;
 			}
 		}
 		
@@ -590,8 +581,7 @@ namespace AxVisualsLib
 				if ((ocx == null)) {
 					throw new AxHost.InvalidActiveXStateException("ElasticStations", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				bool pRes = ocx.ElasticStations;
-				return pRes;
+				return ocx.ElasticStations;
 			}
 			set
 			{
@@ -663,8 +653,7 @@ namespace AxVisualsLib
 			if ((ocx == null)) {
 				throw new AxHost.InvalidActiveXStateException("QueryNodeInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string qNodeInfo = ocx.QueryNodeInfo(lID, infoType);
-			return qNodeInfo;
+			return ocx.QueryNodeInfo(lID, infoType);
 		}
 		
 		public virtual void PopupToolTip(int lID)
