@@ -615,7 +615,7 @@ namespace AxVisualsLib
             }
             // The control's uint value is turned back into a Color on every read, so compare
             // results by ToArgb rather than by reference or name.
-            return AxHost.GetColorFromOleColor(((uint)(ocx.SuspectCharColor)));
+            return AxHost.GetColorFromOleColor(ocx.SuspectCharColor);
         }
         set
         {
@@ -623,7 +623,7 @@ namespace AxVisualsLib
             {
                 throw new AxHost.InvalidActiveXStateException("SuspectCharColor", AxHost.ActiveXInvokeKind.PropertySet);
             }
-            ocx.SuspectCharColor = ((uint)(AxHost.GetOleColorFromColor(value)));
+            ocx.SuspectCharColor = AxHost.GetOleColorFromColor(value);
         }
     }
     
@@ -642,7 +642,7 @@ namespace AxVisualsLib
             {
                 throw new AxHost.InvalidActiveXStateException("RejectCharColor", AxHost.ActiveXInvokeKind.PropertyGet);
             }
-            return AxHost.GetColorFromOleColor(((uint)(ocx.RejectCharColor)));
+            return AxHost.GetColorFromOleColor(ocx.RejectCharColor);
         }
         set
         {
@@ -650,7 +650,7 @@ namespace AxVisualsLib
             {
                 throw new AxHost.InvalidActiveXStateException("RejectCharColor", AxHost.ActiveXInvokeKind.PropertySet);
             }
-            ocx.RejectCharColor = ((uint)(AxHost.GetOleColorFromColor(value)));
+            ocx.RejectCharColor = AxHost.GetOleColorFromColor(value);
         }
     }
     
@@ -669,7 +669,7 @@ namespace AxVisualsLib
             {
                 throw new AxHost.InvalidActiveXStateException("LearntCharColor", AxHost.ActiveXInvokeKind.PropertyGet);
             }
-            return AxHost.GetColorFromOleColor(((uint)(ocx.LearntCharColor)));
+            return AxHost.GetColorFromOleColor(ocx.LearntCharColor);
         }
         set
         {
@@ -677,7 +677,7 @@ namespace AxVisualsLib
             {
                 throw new AxHost.InvalidActiveXStateException("LearntCharColor", AxHost.ActiveXInvokeKind.PropertySet);
             }
-            ocx.LearntCharColor = ((uint)(AxHost.GetOleColorFromColor(value)));
+            ocx.LearntCharColor = AxHost.GetOleColorFromColor(value);
         }
     }
     
@@ -696,7 +696,7 @@ namespace AxVisualsLib
             {
                 throw new AxHost.InvalidActiveXStateException("MissingCharColor", AxHost.ActiveXInvokeKind.PropertyGet);
             }
-            return AxHost.GetColorFromOleColor(((uint)(ocx.MissingCharColor)));
+            return AxHost.GetColorFromOleColor(ocx.MissingCharColor);
         }
         set
         {
@@ -704,7 +704,7 @@ namespace AxVisualsLib
             {
                 throw new AxHost.InvalidActiveXStateException("MissingCharColor", AxHost.ActiveXInvokeKind.PropertySet);
             }
-            ocx.MissingCharColor = ((uint)(AxHost.GetOleColorFromColor(value)));
+            ocx.MissingCharColor = AxHost.GetOleColorFromColor(value);
         }
     }
     
@@ -723,7 +723,7 @@ namespace AxVisualsLib
             {
                 throw new AxHost.InvalidActiveXStateException("SuspectWordColor", AxHost.ActiveXInvokeKind.PropertyGet);
             }
-            return AxHost.GetColorFromOleColor(((uint)(ocx.SuspectWordColor)));
+            return AxHost.GetColorFromOleColor(ocx.SuspectWordColor);
         }
         set
         {
@@ -731,7 +731,7 @@ namespace AxVisualsLib
             {
                 throw new AxHost.InvalidActiveXStateException("SuspectWordColor", AxHost.ActiveXInvokeKind.PropertySet);
             }
-            ocx.SuspectWordColor = ((uint)(AxHost.GetOleColorFromColor(value)));
+            ocx.SuspectWordColor = AxHost.GetOleColorFromColor(value);
         }
     }
     
@@ -750,7 +750,7 @@ namespace AxVisualsLib
             {
                 throw new AxHost.InvalidActiveXStateException("NondictWordColor", AxHost.ActiveXInvokeKind.PropertyGet);
             }
-            return AxHost.GetColorFromOleColor(((uint)(ocx.NondictWordColor)));
+            return AxHost.GetColorFromOleColor(ocx.NondictWordColor);
         }
         set
         {
@@ -758,7 +758,7 @@ namespace AxVisualsLib
             {
                 throw new AxHost.InvalidActiveXStateException("NondictWordColor", AxHost.ActiveXInvokeKind.PropertySet);
             }
-            ocx.NondictWordColor = ((uint)(AxHost.GetOleColorFromColor(value)));
+            ocx.NondictWordColor = AxHost.GetOleColorFromColor(value);
         }
     }
     

@@ -220,7 +220,7 @@ namespace AxVisualsLib
 				if ((ocx == null)) {
 					throw new AxHost.InvalidActiveXStateException("ViewBKClr", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return ((System.Drawing.Color)(AxHost.GetColorFromOleColor(ocx.ViewBKClr)));
+				return AxHost.GetColorFromOleColor(ocx.ViewBKClr);
 			}
 			set
 			{
@@ -229,7 +229,7 @@ namespace AxVisualsLib
 				}
 				// System colours go out as OLE system-colour values rather than RGB, so the viewer
 				// resolves them itself.
-				ocx.ViewBKClr = ((uint)(AxHost.GetOleColorFromColor(value)));
+				ocx.ViewBKClr = AxHost.GetOleColorFromColor(value);
 			}
 		}
 		
@@ -244,14 +244,14 @@ namespace AxVisualsLib
 				if ((ocx == null)) {
 					throw new AxHost.InvalidActiveXStateException("GridLineClr", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return ((System.Drawing.Color)(AxHost.GetColorFromOleColor(ocx.GridLineClr)));
+				return AxHost.GetColorFromOleColor(ocx.GridLineClr);
 			}
 			set
 			{
 				if ((ocx == null)) {
 					throw new AxHost.InvalidActiveXStateException("GridLineClr", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
 				}
-				ocx.GridLineClr = ((uint)(AxHost.GetOleColorFromColor(value)));
+				ocx.GridLineClr = AxHost.GetOleColorFromColor(value);
 			}
 		}
 		
@@ -266,14 +266,14 @@ namespace AxVisualsLib
 				if ((ocx == null)) {
 					throw new AxHost.InvalidActiveXStateException("TooltipTextClr", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return ((System.Drawing.Color)(AxHost.GetColorFromOleColor(ocx.TooltipTextClr)));
+				return AxHost.GetColorFromOleColor(ocx.TooltipTextClr);
 			}
 			set
 			{
 				if ((ocx == null)) {
 					throw new AxHost.InvalidActiveXStateException("TooltipTextClr", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
 				}
-				ocx.TooltipTextClr = ((uint)(AxHost.GetOleColorFromColor(value)));
+				ocx.TooltipTextClr = AxHost.GetOleColorFromColor(value);
 			}
 		}
 		
@@ -288,14 +288,14 @@ namespace AxVisualsLib
 				if ((ocx == null)) {
 					throw new AxHost.InvalidActiveXStateException("TooltipBKClr", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return ((System.Drawing.Color)(AxHost.GetColorFromOleColor(ocx.TooltipBKClr)));
+				return AxHost.GetColorFromOleColor(ocx.TooltipBKClr);
 			}
 			set
 			{
 				if ((ocx == null)) {
 					throw new AxHost.InvalidActiveXStateException("TooltipBKClr", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
 				}
-				ocx.TooltipBKClr = ((uint)(AxHost.GetOleColorFromColor(value)));
+				ocx.TooltipBKClr = AxHost.GetOleColorFromColor(value);
 			}
 		}
 		
@@ -310,14 +310,14 @@ namespace AxVisualsLib
 				if ((ocx == null)) {
 					throw new AxHost.InvalidActiveXStateException("StationPipeClr", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return ((System.Drawing.Color)(AxHost.GetColorFromOleColor(ocx.StationPipeClr)));
+				return AxHost.GetColorFromOleColor(ocx.StationPipeClr);
 			}
 			set
 			{
 				if ((ocx == null)) {
 					throw new AxHost.InvalidActiveXStateException("StationPipeClr", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
 				}
-				ocx.StationPipeClr = ((uint)(AxHost.GetOleColorFromColor(value)));
+				ocx.StationPipeClr = AxHost.GetOleColorFromColor(value);
 			}
 		}
 		
@@ -332,14 +332,14 @@ namespace AxVisualsLib
 				if ((ocx == null)) {
 					throw new AxHost.InvalidActiveXStateException("StationTextClr", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return ((System.Drawing.Color)(AxHost.GetColorFromOleColor(ocx.StationTextClr)));
+				return AxHost.GetColorFromOleColor(ocx.StationTextClr);
 			}
 			set
 			{
 				if ((ocx == null)) {
 					throw new AxHost.InvalidActiveXStateException("StationTextClr", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
 				}
-				ocx.StationTextClr = ((uint)(AxHost.GetOleColorFromColor(value)));
+				ocx.StationTextClr = AxHost.GetOleColorFromColor(value);
 			}
 		}
 		
@@ -354,14 +354,14 @@ namespace AxVisualsLib
 				if ((ocx == null)) {
 					throw new AxHost.InvalidActiveXStateException("StationProgressClr", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return ((System.Drawing.Color)(AxHost.GetColorFromOleColor(ocx.StationProgressClr)));
+				return AxHost.GetColorFromOleColor(ocx.StationProgressClr);
 			}
 			set
 			{
 				if ((ocx == null)) {
 					throw new AxHost.InvalidActiveXStateException("StationProgressClr", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
 				}
-				ocx.StationProgressClr = ((uint)(AxHost.GetOleColorFromColor(value)));
+				ocx.StationProgressClr = AxHost.GetOleColorFromColor(value);
 			}
 		}
 		
@@ -376,14 +376,14 @@ namespace AxVisualsLib
 				if ((ocx == null)) {
 					throw new AxHost.InvalidActiveXStateException("StationProgressTextClr", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return ((System.Drawing.Color)(AxHost.GetColorFromOleColor(ocx.StationProgressTextClr)));
+				return AxHost.GetColorFromOleColor(ocx.StationProgressTextClr);
 			}
 			set
 			{
 				if ((ocx == null)) {
 					throw new AxHost.InvalidActiveXStateException("StationProgressTextClr", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
 				}
-				ocx.StationProgressTextClr = ((uint)(AxHost.GetOleColorFromColor(value)));
+				ocx.StationProgressTextClr = AxHost.GetOleColorFromColor(value);
 			}
 		}
 		
@@ -398,14 +398,14 @@ namespace AxVisualsLib
 				if ((ocx == null)) {
 					throw new AxHost.InvalidActiveXStateException("ObjectProgressClr", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return ((System.Drawing.Color)(AxHost.GetColorFromOleColor(ocx.ObjectProgressClr)));
+				return AxHost.GetColorFromOleColor(ocx.ObjectProgressClr);
 			}
 			set
 			{
 				if ((ocx == null)) {
 					throw new AxHost.InvalidActiveXStateException("ObjectProgressClr", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
 				}
-				ocx.ObjectProgressClr = ((uint)(AxHost.GetOleColorFromColor(value)));
+				ocx.ObjectProgressClr = AxHost.GetOleColorFromColor(value);
 			}
 		}
 		
@@ -420,14 +420,14 @@ namespace AxVisualsLib
 				if ((ocx == null)) {
 					throw new AxHost.InvalidActiveXStateException("ObjectProgressTextClr", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return ((System.Drawing.Color)(AxHost.GetColorFromOleColor(ocx.ObjectProgressTextClr)));
+				return AxHost.GetColorFromOleColor(ocx.ObjectProgressTextClr);
 			}
 			set
 			{
 				if ((ocx == null)) {
 					throw new AxHost.InvalidActiveXStateException("ObjectProgressTextClr", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
 				}
-				ocx.ObjectProgressTextClr = ((uint)(AxHost.GetOleColorFromColor(value)));
+				ocx.ObjectProgressTextClr = AxHost.GetOleColorFromColor(value);
 			}
 		}
 		
@@ -442,14 +442,14 @@ namespace AxVisualsLib
 				if ((ocx == null)) {
 					throw new AxHost.InvalidActiveXStateException("ObjectTextClr", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return ((System.Drawing.Color)(AxHost.GetColorFromOleColor(ocx.ObjectTextClr)));
+				return AxHost.GetColorFromOleColor(ocx.ObjectTextClr);
 			}
 			set
 			{
 				if ((ocx == null)) {
 					throw new AxHost.InvalidActiveXStateException("ObjectTextClr", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
 				}
-				ocx.ObjectTextClr = ((uint)(AxHost.GetOleColorFromColor(value)));
+				ocx.ObjectTextClr = AxHost.GetOleColorFromColor(value);
 			}
 		}
 		
@@ -464,14 +464,14 @@ namespace AxVisualsLib
 				if ((ocx == null)) {
 					throw new AxHost.InvalidActiveXStateException("SelectedObjectTextClr", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return ((System.Drawing.Color)(AxHost.GetColorFromOleColor(ocx.SelectedObjectTextClr)));
+				return AxHost.GetColorFromOleColor(ocx.SelectedObjectTextClr);
 			}
 			set
 			{
 				if ((ocx == null)) {
 					throw new AxHost.InvalidActiveXStateException("SelectedObjectTextClr", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
 				}
-				ocx.SelectedObjectTextClr = ((uint)(AxHost.GetOleColorFromColor(value)));
+				ocx.SelectedObjectTextClr = AxHost.GetOleColorFromColor(value);
 			}
 		}
 		
@@ -486,14 +486,14 @@ namespace AxVisualsLib
 				if ((ocx == null)) {
 					throw new AxHost.InvalidActiveXStateException("ArrowClr", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return ((System.Drawing.Color)(AxHost.GetColorFromOleColor(ocx.ArrowClr)));
+				return AxHost.GetColorFromOleColor(ocx.ArrowClr);
 			}
 			set
 			{
 				if ((ocx == null)) {
 					throw new AxHost.InvalidActiveXStateException("ArrowClr", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
 				}
-				ocx.ArrowClr = ((uint)(AxHost.GetOleColorFromColor(value)));
+				ocx.ArrowClr = AxHost.GetOleColorFromColor(value);
 			}
 		}
 		
