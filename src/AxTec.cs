@@ -2212,7 +2212,6 @@ namespace AxVisualsLib
 
     protected override void CreateSink()
     {
-        #pragma warning disable 0168
         // Any failure while building the sink or connecting it is swallowed. The control still
         // answers through ocx, but none of the five events is raised through this host, and cookie
         // may stay null.
@@ -2223,15 +2222,13 @@ namespace AxVisualsLib
             // is kept so that DetachSink can end this same connection.
             this.cookie = new ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(_ITecEvents));
         }
-        catch (System.Exception ex)
+        catch (System.Exception)
         {
         }
-        #pragma warning restore 0168
     }
     
     protected override void DetachSink()
     {
-        #pragma warning disable 0168
         // Errors while disconnecting are dropped as well, so AxHost's teardown carries on
         // regardless.
         try
@@ -2240,10 +2237,9 @@ namespace AxVisualsLib
             // call throws and the exception is swallowed, so detaching never throws to the caller.
             this.cookie.Disconnect();
         }
-        catch (System.Exception ex)
+        catch (System.Exception)
         {
         }
-        #pragma warning restore 0168
     }
     
     /// <summary>
@@ -2252,7 +2248,6 @@ namespace AxVisualsLib
     /// </summary>
     protected override void AttachInterfaces()
     {
-        #pragma warning disable 0168
         try
         {
             // GetOcx returns the hosted control object, and every member below goes through this
@@ -2261,10 +2256,9 @@ namespace AxVisualsLib
             // touched, not here.
             this.ocx = ((ITec)(this.GetOcx()));
         }
-        catch (System.Exception ex)
+        catch (System.Exception)
         {
         }
-        #pragma warning restore 0168
     }
     
     /// <summary>
