@@ -7,7 +7,7 @@ namespace AxVisualsLib
     
     
     /// <summary>
-    ///  _IWfvcEventMulticaster. Consolidates and multicasts events defined in managed control's source interfaces.
+    ///  AxWfvcEventMulticaster. Consolidates and multicasts events defined in managed control's source interfaces.
     /// </summary>
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class AxWfvcEventMulticaster : VisualsLib._IWfvcEvents
